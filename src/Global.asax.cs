@@ -1,7 +1,14 @@
+using System.Web.Mvc;
+using RazorGenerator.Mvc;
+
 namespace HC.Web
 {
     public class global_asax : System.Web.HttpApplication
     {
+        protected void Application_Start()
+        {
+            ViewEngines.Engines.Insert(0, new PrecompiledMvcEngine(typeof(global_asax).Assembly));
+        }
     }
 }
 

@@ -1,0 +1,49 @@
+// Stand-in for RazorGenerator.Mvc's PrecompiledMvcEngine, which is not served here.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web.Mvc;
+using System.Web.WebPages;
+
+namespace RazorGenerator.Mvc
+{
+    public class PrecompiledMvcEngine : IViewEngine
+    {
+        readonly Assembly assembly;
+
+        public PrecompiledMvcEngine(Assembly assembly)
+        {
+            this.assembly = assembly;
+        }
+
+        public ViewEngineResult FindPartialView(ControllerContext controllerContext, string partialViewName, bool useCache)
+        {
+            var path = "~/Views/Shared/" + partialViewName + ".cshtml";
+            var type = assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<PageVirtualPathAttribute>()?.VirtualPath == path);
+            return type == null ? new ViewEngineResult(new[] { path }) : new ViewEngineResult(new PrecompiledView(controllerContext, path, type), this);
+        }
+
+        public ViewEngineResult FindView(ControllerContext controllerContext, string viewName, string masterName, bool useCache)
+        {
+            return FindPartialView(controllerContext, viewName, useCache);
+        }
+
+        public void ReleaseView(ControllerContext controllerContext, IView view) { }
+
+        class PrecompiledView : RazorView
+        {
+            readonly Type type;
+
+            public PrecompiledView(ControllerContext controllerContext, string path, Type type) : base(controllerContext, path, null, false, null)
+            {
+                this.type = type;
+            }
+
+            public override void Render(ViewContext viewContext, TextWriter writer)
+            {
+                RenderView(viewContext, writer, Activator.CreateInstance(type));
+            }
+        }
+    }
+}
