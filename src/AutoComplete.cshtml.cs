@@ -51,7 +51,7 @@ namespace ASP {
             #line 4 "..\..\Views\Shared\EditorTemplates\AutoComplete.cshtml"
    
     var source = ViewData["source"].ToString();
-    var id = ViewData.TemplateInfo.HtmlFieldPrefix;
+    var id = Html.IdForModel();
 
             
             #line default

@@ -19,19 +19,18 @@ public class AutoCompleteTests
     {
         new Application().Start();
         var writer = new StringWriter();
-        var viewData = new ViewDataDictionary<Model>(new Model { Name = "Ada" });
+        var viewData = new ViewDataDictionary<Model>(new Model { Name = "Ada" }) { TemplateInfo = { HtmlFieldPrefix = "A" } };
         var viewContext = new ViewContext
         {
             HttpContext = new HttpContextWrapper(new HttpContext(new SimpleWorkerRequest("", "", writer))),
             ViewData = viewData,
-            TempData = new TempDataDictionary(),
-            Writer = writer
+            TempData = new TempDataDictionary()
         };
         var html = new HtmlHelper<Model>(viewContext, new ViewPage { ViewData = viewData });
 
         var result = html.EditorFor(m => m.Name, "AutoComplete", new { source = "/tags" }).ToString();
 
-        Assert.Contains("<input class=\"form-control auto-complete\" id=\"Name\" name=\"Name\" type=\"text\" value=\"Ada\" />", result);
-        Assert.Contains("$('#Name.auto-complete').autocomplete({\r\n            source: \"/tags\",", result);
+        Assert.Contains("<input class=\"form-control auto-complete\" id=\"A_Name\" name=\"A.Name\" type=\"text\" value=\"Ada\" />", result);
+        Assert.Contains("$('#A_Name.auto-complete').autocomplete({\r\n            source: \"/tags\",", result);
     }
 }
